@@ -10,21 +10,6 @@ namespace Infoking.BizPeri.Windows.Control
 	/// </summary>
 	public class IKExtendGrid : DataGrid
 	{
-		/// <summary>
-		/// Shows or hides the caption bar: the DataGrid's CaptionVisible.
-		/// </summary>
-		public bool CaptionVisiable
-		{
-			get
-			{
-				return this.CaptionVisible;
-			}
-			set
-			{
-				this.CaptionVisible = value;
-			}
-		}
-
 		public int CurrentPage { get; set; }
 		public int DataSourceCount { get; set; }
 		public string DataTableStyleName { get; set; }
